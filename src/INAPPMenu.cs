@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Xml.Serialization;
 using UnityEngine;
 using UnityEngine.UI;
@@ -10,8 +9,6 @@ public class INAPPMenu : MonoBehaviour
 	public GameObject MainMenu;
 
 	public RaycastHit hit;
-
-	private static Dictionary<string, int> rn;
 
 	private void Update()
 	{
