@@ -23,9 +23,9 @@ public class INAPPMenu : MonoBehaviour
 		}
 	}
 
-	private void MouseUp(Vector3 a)
+	private void MouseUp(Vector3 position)
 	{
-		Ray ray = uiCamera.ScreenPointToRay(a);
+		Ray ray = uiCamera.ScreenPointToRay(position);
 		if (Physics.Raycast(ray, out hit, 500f))
 		{
 			// Buttons match by collider name; renaming one silently disables it.
