@@ -54,6 +54,6 @@ public class INAPPMenu : MonoBehaviour
 	private void BackButtonClicked()
 	{
 		MainMenu.SetActive(true);
-		base.gameObject.SetActive(false);
+		gameObject.SetActive(false);
 	}
 }

@@ -13,7 +13,7 @@ public class MenuController : MonoBehaviour
 	{
 		// Car selection replaces this menu rather than overlaying it.
 		carSelection.SetActive(true);
-		base.gameObject.SetActive(false);
+		gameObject.SetActive(false);
 	}
 
 	public void ShowMoreGames()
